@@ -22,6 +22,7 @@ public class QuestionAndAnswersTests {
 	[Fact]
 	public void EveryFilledRowHasAllFieldsAnAnswerAmongItsOptionsAndACategory () {
 		string[,] questionArray = Awake ().questionArray;
+		int filledRows = 0;
 
 		for (int row = 0; row < questionArray.GetLength (0); row++) {
 			bool filled = false;
@@ -31,11 +32,13 @@ public class QuestionAndAnswersTests {
 			if (!filled) {
 				continue;
 			}
+			filledRows++;
 			for (int column = 0; column < 8; column++) {
 				Assert.False (string.IsNullOrEmpty (questionArray [row, column]), "row " + row + " column " + column);
 			}
 			string[] options = { questionArray [row, 1], questionArray [row, 2], questionArray [row, 3], questionArray [row, 4] };
 			Assert.Contains (questionArray [row, 5], options);
 		}
+		Assert.Equal (338, filledRows);
 	}
 }

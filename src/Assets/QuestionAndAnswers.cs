@@ -1267,14 +1267,14 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [425, 6] = "Correct Answer";
 		questionArray [425, 7] = "Animals";
 
-		questionArray [608, 0] = "What are egg laying animals known as?";
-		questionArray [608, 1] = "Oviparous";
-		questionArray [608, 2] = "Herbivorous";
-		questionArray [608, 3] = "Carnivorous";
-		questionArray [608, 4] = "Reptiles";
-		questionArray [608, 5] = "Oviparous";
-		questionArray [608, 6] = "Correct Answer";
-		questionArray [608, 7] = "Animals";
+		questionArray [655, 0] = "What are egg laying animals known as?";
+		questionArray [655, 1] = "Oviparous";
+		questionArray [655, 2] = "Herbivorous";
+		questionArray [655, 3] = "Carnivorous";
+		questionArray [655, 4] = "Reptiles";
+		questionArray [655, 5] = "Oviparous";
+		questionArray [655, 6] = "Correct Answer";
+		questionArray [655, 7] = "Animals";
 
 		questionArray [609, 0] = "What is the study of bird eggs called?";
 		questionArray [609, 1] = "Zoology";
@@ -1798,14 +1798,14 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [622, 6] = "Correct Answer";
 		questionArray [622, 7] = "Cricket";
 
-		questionArray [65, 0] = "Which player has scored the most runs in a single Test innings?";
-		questionArray [65, 1] = "Graham Gooch";
-		questionArray [65, 2] = "Matthew Hayden";
-		questionArray [65, 3] = "Brian Lara";
-		questionArray [65, 4] = "Agarkar";
-		questionArray [65, 5] = "Brian Lara";
-		questionArray [65, 6] = "Correct Answer";
-		questionArray [65, 7] = "Cricket";
+		questionArray [123, 0] = "Which player has scored the most runs in a single Test innings?";
+		questionArray [123, 1] = "Graham Gooch";
+		questionArray [123, 2] = "Matthew Hayden";
+		questionArray [123, 3] = "Brian Lara";
+		questionArray [123, 4] = "Agarkar";
+		questionArray [123, 5] = "Brian Lara";
+		questionArray [123, 6] = "Correct Answer";
+		questionArray [123, 7] = "Cricket";
 
 		questionArray [437, 0] = "Which country won the World Cup in 1999?";
 		questionArray [437, 1] = "Australia";
@@ -2843,14 +2843,14 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [262, 7] = "World";
 
 
-		questionArray [810, 0] = "Which country is called the Sugar-Bowl of the world ?";
-		questionArray [810, 1] = "Cuba";
-		questionArray [810, 2] = "India";
-		questionArray [810, 3] = "Norway";
-		questionArray [810, 4] = "Nepal";
-		questionArray [810, 5] = "Cuba";
-		questionArray [810, 6] = "Correct Answer";
-		questionArray [810, 7] = "World";
+		questionArray [817, 0] = "Which country is called the Sugar-Bowl of the world ?";
+		questionArray [817, 1] = "Cuba";
+		questionArray [817, 2] = "India";
+		questionArray [817, 3] = "Norway";
+		questionArray [817, 4] = "Nepal";
+		questionArray [817, 5] = "Cuba";
+		questionArray [817, 6] = "Correct Answer";
+		questionArray [817, 7] = "World";
 
 		questionArray [811, 0] = "The permanent secretariat of the SAARC is located at which city ?";
 		questionArray [811, 1] = "Colombo";
