@@ -11,7 +11,12 @@ public class Program {
 
 		string[,] questionArray = QuestionAndAnswers.instance.questionArray;
 		foreach (string arg in args) {
-			int number = int.Parse (arg);
+			int number;
+			if (!int.TryParse (arg, out number) || number < 0 || number >= questionArray.GetLength (0)) {
+				Console.Error.WriteLine (arg + " is not a question number");
+				Environment.ExitCode = 1;
+				continue;
+			}
 			Console.WriteLine (number + ". " + questionArray [number, 0] + " (" + questionArray [number, 7] + ")");
 			for (int option = 1; option <= 4; option++) {
 				Console.WriteLine ("   " + option + ") " + questionArray [number, option]);
